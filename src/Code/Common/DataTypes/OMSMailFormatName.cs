@@ -1,0 +1,210 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace RENBEMEX.OMS.DataTypes
+{
+    [StructLayout(LayoutKind.Sequential, Pack = 0, CharSet = CharSet.Ansi)]
+    [Serializable]
+    public struct OMSMailTemplateName : IComparable, IConvertible
+    {
+        private const int m_nCapacity = 50;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = m_nCapacity + 1)]
+        private string m_sFormatName; // 50 char + 1 null
+
+        public static int Length
+        {
+            get
+            {
+                return m_nCapacity;
+            }
+        }
+
+        public OMSMailTemplateName(string sFormatName)
+        {
+            if (sFormatName == null)
+            {
+                sFormatName = String.Empty;
+            }
+            m_sFormatName = sFormatName.Substring(0, Math.Min(sFormatName.Length, m_nCapacity));
+        }
+
+        public OMSMailTemplateName(char[] sFormatName)
+        {
+            m_sFormatName = new string(sFormatName, 0, Math.Min(sFormatName.Length, m_nCapacity));
+        }
+
+        public static implicit operator OMSMailTemplateName(string sFormatName)
+        {
+            return new OMSMailTemplateName(sFormatName);
+        }
+
+        public static implicit operator OMSMailTemplateName(char[] sFormatName)
+        {
+            return new OMSMailTemplateName(sFormatName);
+        }
+
+        public static implicit operator String(OMSMailTemplateName stOMsFormatName)
+        {
+            if (stOMsFormatName.m_sFormatName != null)
+            {
+                return stOMsFormatName.m_sFormatName;
+            }
+            return "";
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is OMSMailTemplateName))
+            {
+                return false;
+            }
+
+            return m_sFormatName == ((OMSMailTemplateName)obj).m_sFormatName;
+        }
+
+
+        public override int GetHashCode()
+        {
+            return (m_sFormatName != null) ? m_sFormatName.GetHashCode() : 0;
+        }
+
+
+        public static bool operator ==(OMSMailTemplateName stOMsFormatName1, OMSMailTemplateName stOMsFormatName2)
+        {
+            return stOMsFormatName1.m_sFormatName == stOMsFormatName2.m_sFormatName;
+        }
+
+        public static bool operator ==(OMSMailTemplateName stOMsFormatName, string sFormatName)
+        {
+            return stOMsFormatName.m_sFormatName == sFormatName;
+        }
+
+        public static bool operator !=(OMSMailTemplateName stOMsFormatName1, OMSMailTemplateName stOMsFormatName2)
+        {
+            return stOMsFormatName1.m_sFormatName != stOMsFormatName2.m_sFormatName;
+        }
+
+        public static bool operator !=(OMSMailTemplateName stOMsFormatName, string sFormatName)
+        {
+            return stOMsFormatName.m_sFormatName != sFormatName;
+        }
+
+        public override string ToString()
+        {
+            if (m_sFormatName != null)
+            {
+                return m_sFormatName;
+            }
+            return "";
+        }
+
+        public static OMSMailTemplateName Parse(string sFormatName)
+        {
+            return new OMSMailTemplateName(sFormatName);
+        }
+
+        #region IComparable Members
+
+        public int CompareTo(object o)
+        {
+            OMSMailTemplateName formatMask1 = (OMSMailTemplateName)o;
+            return ((((OMSMailTemplateName)this).m_sFormatName).CompareTo(formatMask1.m_sFormatName));
+        }
+
+        #endregion
+
+        #region IConvertible Members
+
+        public TypeCode GetTypeCode()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public bool ToBoolean(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public byte ToByte(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public char ToChar(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public DateTime ToDateTime(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public decimal ToDecimal(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public double ToDouble(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public short ToInt16(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public int ToInt32(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public long ToInt64(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public sbyte ToSByte(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public float ToSingle(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public string ToString(IFormatProvider provider)
+        {
+            if (m_sFormatName != null)
+            {
+                return m_sFormatName.Trim();
+            }
+            return "";
+        }
+
+        public object ToType(Type conversionType, IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public ushort ToUInt16(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public uint ToUInt32(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public ulong ToUInt64(IFormatProvider provider)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace RENBEMEX.OMS.DataTypes
+{
+    [Serializable]
+    [StructLayout(LayoutKind.Sequential, Pack = 1, CharSet = CharSet.Ansi)]
+    public struct OMSMessageBufferIOCP
+    {
+        private const int m_nCapacity = 512;
+
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 513)]
+        private string m_sMsgBuffer;
+
+        public static int Length
+        {
+            get
+            {
+                return m_nCapacity;
+            }
+        }
+
+        public OMSMessageBufferIOCP(String sMsgBuffer)
+        {
+            if (sMsgBuffer == null)
+            {
+                sMsgBuffer = string.Empty;
+            }
+
+            m_sMsgBuffer = sMsgBuffer.Substring(0, Math.Min(sMsgBuffer.Length, m_nCapacity));
+        }
+
+        public OMSMessageBufferIOCP(char[] sMsgBuffer)
+        {
+            m_sMsgBuffer = new string(sMsgBuffer,0,Math.Min(sMsgBuffer.Length,m_nCapacity));
+        }
+
+        public static implicit operator OMSMessageBufferIOCP(string sMsgBuffer)
+        {
+            return new OMSMessageBufferIOCP(sMsgBuffer);
+        }
+
+        public static implicit operator OMSMessageBufferIOCP(char[] sMsgBuffer)
+        {
+            return new OMSMessageBufferIOCP(sMsgBuffer);
+        }
+
+        public static implicit operator String(OMSMessageBufferIOCP stOMSMessageBuffer)
+        {
+            if (stOMSMessageBuffer.m_sMsgBuffer != null)
+            {
+                return stOMSMessageBuffer.m_sMsgBuffer;
+            }
+            return "";
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (null == obj || !(obj is OMSMessageBufferIOCP))
+            {
+                return false;
+            }
+            return (this.m_sMsgBuffer == ((OMSMessageBufferIOCP)obj).m_sMsgBuffer);
+        }
+
+        public override int GetHashCode()
+        {
+            if (m_sMsgBuffer != null)
+            {
+                return m_sMsgBuffer.GetHashCode();
+            }
+            return 0;
+        }
+
+        public static bool operator ==(OMSMessageBufferIOCP stOMSMsgBuffer1, OMSMessageBufferIOCP stOMSMsgBuffer2)
+        {
+            return (stOMSMsgBuffer1.m_sMsgBuffer == stOMSMsgBuffer2.m_sMsgBuffer);
+        }
+
+        public static bool operator ==(OMSMessageBufferIOCP stOMSMsgBuffer, String sMsgBuffer)
+        {
+            return (stOMSMsgBuffer.m_sMsgBuffer == sMsgBuffer);
+        }
+
+        public static bool operator !=(OMSMessageBufferIOCP stOMSMsgBuffer1, OMSMessageBufferIOCP stOMSMsgBuffer2)
+        {
+            return (stOMSMsgBuffer1.m_sMsgBuffer != stOMSMsgBuffer2.m_sMsgBuffer);
+        }
+
+        public static bool operator !=(OMSMessageBufferIOCP stOMSMsgBuffer, String sMsgBuffer)
+        {
+            return (stOMSMsgBuffer.m_sMsgBuffer != sMsgBuffer);
+        }
+
+        public override string ToString()
+        {
+            if (m_sMsgBuffer != null)
+            {
+                return m_sMsgBuffer;
+            }
+            return "";
+        }
+    }
+}
