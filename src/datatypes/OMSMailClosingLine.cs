@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using RENBEMEX.Models.Core.DataTypes;
 
 namespace RENBEMEX.OMS.DataTypes
 {

@@ -1,5 +1,4 @@
 using System;
-using RENBEMEX.Models.Core.DataTypes;
 
 namespace RENBEMEX.OMS.DataTypes
 {

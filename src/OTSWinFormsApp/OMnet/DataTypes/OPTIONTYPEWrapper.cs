@@ -38,7 +38,7 @@ namespace RENBEMEX.OMS.DataTypes
             : base()
         {
             m_Option = option;
-            if (m_Option == OPTIONTYPE.NONE)
+            if (m_Option == OPTIONTYPE.NOTAPPLICABLE)
             {
                 m_DisplayBlank = displayBlank;
             }
@@ -62,7 +62,7 @@ namespace RENBEMEX.OMS.DataTypes
             {
                 return "PE";
             }
-            else if (m_Option == OPTIONTYPE.NONE)
+            else if (m_Option == OPTIONTYPE.NOTAPPLICABLE)
             {
                 if (m_DisplayBlank)
                 {

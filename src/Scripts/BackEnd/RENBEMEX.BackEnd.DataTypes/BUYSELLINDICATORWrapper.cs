@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using RENBEMEX.BackEnd.AdapterInterfaces;
 
 namespace	RENBEMEX.OMS.DataTypes
 {

@@ -23,7 +23,7 @@ namespace RENBEMEX.OMS.DataTypes
 			{
 					return "CLI";
 			}
-			else if (m_ProOrCli == PRO_CLI.OWN) 
+			else if (m_ProOrCli == PRO_CLI.PRO) 
 			{
 					return "OWN";
 			}
