@@ -13,8 +13,8 @@ namespace RENBEMEX.OMS.DataTypes
         #region PRIVATE_MEMBERS
 
         private static BinaryOperator<T, T, bool> EqualityOp;
-        private static BinaryOperator<BitFlags<T>, T, T> OrOp;
-        private static BinaryOperator<BitFlags<T>, T, T> AndOp;
+        private static BinaryOperator<T, T, T> OrOp;
+        private static BinaryOperator<T, T, T> AndOp;
         private static UnaryOperator<T, T> NotOp;
         private static Converter<int, T> ConvertToInt32;
 
@@ -31,9 +31,9 @@ namespace RENBEMEX.OMS.DataTypes
             if (EqualityOp == null)
                 EqualityOp = GenericOperatorFactory.GetBinaryOperator<T, T, bool, BitFlags<T>>(OpCodes.Ceq);
             if (AndOp == null)
-                AndOp = GenericOperatorFactory.GetBinaryOperator<BitFlags<T>, T, T, BitFlags<T>>(OpCodes.And);
+                AndOp = GenericOperatorFactory.GetBinaryOperator<T, T, T, BitFlags<T>>(OpCodes.And);
             if (OrOp == null)
-                OrOp = GenericOperatorFactory.GetBinaryOperator<BitFlags<T>, T, T, BitFlags<T>>(OpCodes.Or);
+                OrOp = GenericOperatorFactory.GetBinaryOperator<T, T, T, BitFlags<T>>(OpCodes.Or);
             if (NotOp == null)
                 NotOp = GenericOperatorFactory.GetUnaryOperator<T, T, BitFlags<T>>(OpCodes.Not);
             if (ConvertToInt32 == null)
