@@ -65,7 +65,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public override int GetHashCode()
         {
-            return m_ByteArray.GetHashCode();
+            return StringConversion.GetHashCode();
         } //GetHashCode
         public override bool Equals(object obj)
         {

@@ -5,7 +5,7 @@ namespace RENBEMEX.OMS.DataTypes
 {
     #region OMSEntityCode
     [Serializable]
-    public struct OMSEntityCode : IDBInterface
+    public struct OMSEntityCode : IDBInterface, IComparable
     {
         private const int m_nCapacity = 5;       
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = m_nCapacity + 1)]

@@ -120,7 +120,7 @@ namespace RENBEMEX.OMS
                 OMSRecipientID fsx = (OMSRecipientID)o;
                 try
                 {
-                    if (fsx.m_sEntityId == "")
+                    if (m_sEntityId == "" || fsx.m_sEntityId == "")
                         return m_sEntityId.CompareTo(fsx.m_sEntityId);
 
                     long x1 = -2;

@@ -197,7 +197,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public static int CompareOMSID(string str1, string str2)
         {
-            if (str2 == "")
+            if (str1 == "" || str2 == "")
             {
                 return str1.CompareTo(str2);
             }

@@ -106,7 +106,7 @@ namespace RENBEMEX.OMS.DataTypes
 		#region Overridden methods
 		public override int GetHashCode()
 		{
-			return	m_ByteArray.GetHashCode();
+			return	StringConversion.GetHashCode();
 		}
 
 		public override bool Equals( object	obj )
