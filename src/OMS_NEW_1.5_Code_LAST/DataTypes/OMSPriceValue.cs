@@ -203,7 +203,7 @@ namespace RENBEMEX.OMS
                 }
                 else if (format == "ML")
                 {
-                    n.CurrencyGroupSizes = new int[] { 2, 3, 3 };
+                    n.CurrencyGroupSizes = new int[] { 3, 2, 2 };
                     double val = m_nValue / 1000000;
                     return val.ToString("C", n);
                 }
@@ -215,7 +215,7 @@ namespace RENBEMEX.OMS
                 }
                 else if (format == "LL")
                 {
-                    n.CurrencyGroupSizes = new int[] { 2, 3, 3 };
+                    n.CurrencyGroupSizes = new int[] { 3, 2, 2 };
                     return (m_nValue / 100000).ToString("C", n);
                 }
 

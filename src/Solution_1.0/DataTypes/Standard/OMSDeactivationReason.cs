@@ -885,7 +885,7 @@ namespace RENBEMEX.OMS.DataTypes
 				}
 				else if(format == "ML")
 				{
-					nfi.CurrencyGroupSizes = new int[]{2, 3, 3};
+					nfi.CurrencyGroupSizes = new int[]{3, 2, 2};
 					double nQty = m_nValue/1000000.0;
 					return nQty.ToString("C", nfi);
 				}
@@ -897,12 +897,12 @@ namespace RENBEMEX.OMS.DataTypes
 				}
 				else if(format == "LL")
 				{
-					nfi.CurrencyGroupSizes = new int[]{2, 3, 3};
+					nfi.CurrencyGroupSizes = new int[]{3, 2, 2};
 					double nQty = m_nValue/100000.0;
 					return nQty.ToString("C", nfi);
 				}
 			}
-			return string.Format(format, formatProvider);
+			return m_nValue.ToString(format, formatProvider);
 		}
 		#endregion string ToString(string format, IFormatProvider formatProvider)
 
