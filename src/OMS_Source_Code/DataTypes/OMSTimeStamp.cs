@@ -121,7 +121,7 @@ namespace RENBEMEX.OMS.DataTypes
                 return ((OMSTimeStamp)stOMSTimeStamp1).m_nTimeStamp != stOMSTimeStamp2.m_nTimeStamp;
 			}
 
-			return false;
+			return true;
 		}
 
 		public static bool operator !=(OMSTimeStamp stOMSTimeStamp1, object stOMSTimeStamp2)
@@ -136,7 +136,7 @@ namespace RENBEMEX.OMS.DataTypes
                 return stOMSTimeStamp1.m_nTimeStamp != ((OMSTimeStamp)stOMSTimeStamp2).m_nTimeStamp;
 			}
 			
-			return false;
+			return true;
 		}
 
 		#endregion == and !=

@@ -77,7 +77,7 @@ namespace RENBEMEX.OMS.DataTypes
         {
             get
             {
-                return m_nTimeStamp;
+                return (int)m_TimeStamp;
             }
         }
 
@@ -175,6 +175,7 @@ namespace RENBEMEX.OMS.DataTypes
 												  };
                 DateFormatInfo = new DateTimeFormatInfo();
                 DateFormatInfo.AbbreviatedMonthNames = abbreviatedMonthNames;
+                DateFormatInfo.AbbreviatedMonthGenitiveNames = abbreviatedMonthNames;
             }
             if (this.m_ShowDateTime)
             {
@@ -295,13 +296,13 @@ namespace RENBEMEX.OMS.DataTypes
             if (format == "TWENTY_FOUR")
             {
                 DateTime tmpTime = OMSTimeStamp.BASEDATE;
-                DateTime tempTime = tmpTime.AddSeconds(this.m_nTimeStamp);
+                DateTime tempTime = tmpTime.AddSeconds((int)this.m_TimeStamp);
                 return tempTime.ToString("HH:mm:ss");
             }
             else if (format == "TWELVE")
             {
                 DateTime tmpTime = OMSTimeStamp.BASEDATE;
-                return tmpTime.AddSeconds(this.m_nTimeStamp).ToString("hh:mm:ss tt");
+                return tmpTime.AddSeconds((int)this.m_TimeStamp).ToString("hh:mm:ss tt");
             }
 
             return ToString();
