@@ -72,7 +72,6 @@ namespace RENBEMEX.OMS.DataTypes
             }
         }
 
-        private int m_nTimeStamp;
         public int TimeStamp
         {
             get
