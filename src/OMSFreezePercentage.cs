@@ -63,7 +63,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToDBString()
         {
-            return m_nFreezePercentage.ToString();
+            return m_nFreezePercentage.ToString(System.Globalization.CultureInfo.InvariantCulture);
         } //ToDBString
 
         #endregion

@@ -68,7 +68,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToDBString()
         {
-            return m_nMultiplierAttribute.ToString();
+            return m_nMultiplierAttribute.ToString(System.Globalization.CultureInfo.InvariantCulture);
         } //ToDBString
 
         #endregion

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using RENBEMEX.OMS.DataTypes;
 using Xunit;
 
@@ -42,6 +43,33 @@ namespace RENBEMEX.OMS.DataTypes.Tests
             Assert.Equal(100.0, (double)(OMSValue)(OMSQuantity)100);
             Assert.Equal(4.25, (double)(OMSValue)(OMSSpanValue)4.25);
             Assert.Equal(1.1, (double)(OMSValue)OMSAdjustmentFactorAttribute.Parse("1.1"));
+        }
+
+        // Job 6: fractional numbers reach the database with a point, whatever the culture's decimal separator.
+        [Fact]
+        public void FractionalNumbersWriteAPointToTheDatabaseUnderACommaCulture()
+        {
+            CultureInfo old = CultureInfo.CurrentCulture;
+            CultureInfo comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            comma.NumberFormat.NumberDecimalSeparator = ",";
+            comma.NumberFormat.NumberGroupSeparator = ".";
+            CultureInfo.CurrentCulture = comma;
+            try
+            {
+                IDBInterface[] fields =
+                {
+                    new OMSFreezePercentage(2.5), new OMSPriceBandAttribute(2.5), new OMSDeliveryUnitFactor(2.5),
+                    new OMSSpanValue(2.5), new OMSMultiplierAttribute(2.5), new OMSAdjustmentFactorAttribute(2.5),
+                    new OMSDepositInformation(2.5), new OMSUnitConversionFactor(2.5), (OMSPriceValue)2.5,
+                    (OMSMarginMultiplier)2.5, (OMSPriceFactor)2.5, new OMSMarginAttribute(2.5), (OMSValue)2.5,
+                };
+                foreach (IDBInterface field in fields)
+                    Assert.Equal("2.5", field.ToDBString());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = old;
+            }
         }
 
         // Job 7: the lakh and million formats and any standard .NET format.

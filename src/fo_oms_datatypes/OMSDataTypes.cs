@@ -197,7 +197,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToDBString()
         {
-            return m_nDepositInformation.ToString();
+            return m_nDepositInformation.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
 
         #region IComparable Members

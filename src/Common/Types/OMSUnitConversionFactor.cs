@@ -122,7 +122,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToDBString()
         {
-            return m_nUnitConversionFactor.ToString();
+            return m_nUnitConversionFactor.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 }

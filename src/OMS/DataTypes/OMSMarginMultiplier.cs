@@ -153,7 +153,7 @@ namespace RENBEMEX.OMS.DataTypes
 		/// <returns></returns>
 		public string ToDBString()
 		{
-			return m_nMarginMultiplier.ToString();
+			return m_nMarginMultiplier.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		#endregion

@@ -477,7 +477,7 @@ namespace RENBEMEX.OMS.DataTypes
         }
         public string ToDBString()
         {
-            return m_nMarginAttribute.ToString();
+            return m_nMarginAttribute.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
         public int CompareTo(object o)
         {

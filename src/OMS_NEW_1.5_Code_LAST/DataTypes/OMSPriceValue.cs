@@ -130,7 +130,7 @@ namespace RENBEMEX.OMS
 
             public string ToDBString()
             {
-                return m_nValue.ToString();
+                return m_nValue.ToString(CultureInfo.InvariantCulture);
             }
 
             public string ToUIString()

@@ -372,7 +372,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToDBString()
         {
-            string sValue = m_nValue.ToString("#####.######");
+            string sValue = m_nValue.ToString("#####.######", System.Globalization.CultureInfo.InvariantCulture);
             if (sValue.Trim().Length == 0)
                sValue = "0.0";
             return sValue;

@@ -1126,7 +1126,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToDBString()
         {
-            return this.m_nPriceFactor.ToString();
+            return this.m_nPriceFactor.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
 
         #endregion

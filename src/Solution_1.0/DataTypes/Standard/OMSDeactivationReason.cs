@@ -785,7 +785,7 @@ namespace RENBEMEX.OMS.DataTypes
 
 		public string ToDBString()
 		{
-			return m_nValue.ToString();
+			return m_nValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		#endregion

@@ -184,7 +184,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// <returns>String</returns>
         public string ToDBString()
         {
-            return m_nAdjustmentFactorAttribute.ToString();
+            return m_nAdjustmentFactorAttribute.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
         #endregion
     }

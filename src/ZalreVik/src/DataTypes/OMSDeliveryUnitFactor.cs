@@ -108,7 +108,7 @@ namespace RENBEMEX.OMS.DataTypes
 		/// <returns>String</returns>
 		public string ToDBString()
 		{
-			return m_nDeliveryUnitFactor.ToString();
+			return m_nDeliveryUnitFactor.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 	}
 }

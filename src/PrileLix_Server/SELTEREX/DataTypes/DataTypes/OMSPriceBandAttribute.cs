@@ -79,7 +79,7 @@ namespace RENBEMEX.OMS.DataTypes
 		/// <returns></returns>
 		public string ToDBString()
 		{
-			return this.m_nPriceBandAttribute.ToString() ;
+			return this.m_nPriceBandAttribute.ToString(System.Globalization.CultureInfo.InvariantCulture) ;
 		}
 		#endregion
 		#region IComparable Member
