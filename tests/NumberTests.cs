@@ -45,7 +45,7 @@ namespace RENBEMEX.OMS.DataTypes.Tests
             Assert.Equal(1.1, (double)(OMSValue)OMSAdjustmentFactorAttribute.Parse("1.1"));
         }
 
-        // Job 6: fractional numbers reach the database with a point, whatever the culture's decimal separator.
+        // Jobs 6 and 7: fractional numbers reach the database with a point, and round, whatever the culture's decimal separator.
         [Fact]
         public void FractionalNumbersWriteAPointToTheDatabaseUnderACommaCulture()
         {
@@ -65,6 +65,7 @@ namespace RENBEMEX.OMS.DataTypes.Tests
                 };
                 foreach (IDBInterface field in fields)
                     Assert.Equal("2.5", field.ToDBString());
+                Assert.Equal(1.01, (double)OMSValue.Round(1.005, 2, MidpointRounding.AwayFromZero));
             }
             finally
             {
@@ -97,6 +98,9 @@ namespace RENBEMEX.OMS.DataTypes.Tests
             Assert.Equal("-1,00,000.00", ((OMSValue)(-100000)).ToString("AL", null));
             Assert.Equal("1234.50", ((OMSValue)1234.5).ToUIString());
             Assert.Equal(32.98, (double)OMSValue.Round(32.975, 2, MidpointRounding.AwayFromZero));
+            Assert.Equal(1.23, (double)OMSValue.Round(1.2349, 2, MidpointRounding.AwayFromZero));
+            Assert.Equal(1.01, (double)OMSValue.Round(1.005, 2, MidpointRounding.AwayFromZero));
+            Assert.Equal(-1.24, (double)OMSValue.Round(-1.2351, 2, MidpointRounding.AwayFromZero));
         }
 
         // Job 7: the static Format setting drives ToString().

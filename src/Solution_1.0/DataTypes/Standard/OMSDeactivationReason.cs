@@ -836,18 +836,18 @@ namespace RENBEMEX.OMS.DataTypes
 
 		public static OMSValue Round(OMSValue val, Int32 decimals, MidpointRounding midpointRounding)
 		{
-			string strVal = val.ToString();
+			string strVal = val.m_nValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
 			int nDotPosition = strVal.IndexOf(".");
 
-			if (nDotPosition > 0 && strVal.Length > nDotPosition+decimals + 2)
+			if (nDotPosition > 0 && strVal.Length > nDotPosition+decimals + 1)
 			{
-				if (System.Int32.Parse(strVal[strVal.IndexOf(".") + decimals + 2].ToString()) > 4) // round up by 1 at last decimal e.g 32.978 ~ 32.98 
+				if (strVal[strVal.IndexOf(".") + decimals + 1] > '4') // round up by 1 at last decimal e.g 32.978 ~ 32.98 
 				{
 					string Round = "0.";
 					for (int i = 0; i <= decimals; i++)
 						Round += "0";
 					Round += "5";
-					val+= System.Double.Parse(Round);
+					val+= Math.Sign(val.m_nValue) * System.Double.Parse(Round, System.Globalization.CultureInfo.InvariantCulture);
 
 				}
 			}
