@@ -68,6 +68,8 @@ namespace RENBEMEX.OMS.DataTypes.Tests
                 Assert.Equal(1710510330, dateTime.TimeStamp);
                 Assert.Equal("13:45:30", dateTime.ToString("TWENTY_FOUR", null));
                 Assert.Equal("01:45:30 PM", dateTime.ToString("TWELVE", null));
+                Assert.Equal("15/03/2024 13:45:30", new OMSTimeStampWrapper(stamp, "dd/MM/yyyy").ToString());
+                Assert.Equal("15MAR2024 13:45:30", dateTime.ToString());
 
                 Assert.Equal("15MAR2024 13:45:30", OMSTimeStampWrapper.GetOMSTimeStampWrapperValue(dateTime));
                 Assert.Equal(new DateTime(2024, 3, 15), OMSTimeStampWrapper.GetOMSTimeStampWrapperValue(dateOnly));

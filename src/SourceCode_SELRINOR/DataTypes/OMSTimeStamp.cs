@@ -33,6 +33,7 @@ namespace RENBEMEX.OMS.DataTypes
         }
         public static string DateTimeFormat = "ddMMMyyyy HH:mm:ss";
         private static System.Globalization.DateTimeFormatInfo DateFormatInfo;
+        private string m_DateTimeFormat;
         private bool m_ShowTime;
         public bool ShowTime
         {
@@ -102,11 +103,11 @@ namespace RENBEMEX.OMS.DataTypes
         {
             if (TimeFormat.Equals("TWENTY_FOUR"))
             {
-                DateTimeFormat = dateFormat + " HH:mm:ss";
+                m_DateTimeFormat = dateFormat + " HH:mm:ss";
             }
             else
             {
-                DateTimeFormat = dateFormat + " hh:mm:ss tt";
+                m_DateTimeFormat = dateFormat + " hh:mm:ss tt";
             }
             this.m_ShowDateTime = true;
             m_TimeStamp = value;
@@ -179,7 +180,7 @@ namespace RENBEMEX.OMS.DataTypes
             if (this.m_ShowDateTime)
             {
                 OMSTimeStamp tmpTimeStamp = (OMSTimeStamp)OMSTimeStamp.BASEDATE.AddSeconds((int)m_TimeStamp);
-                return tmpTimeStamp.ToString(DateTimeFormat, DateFormatInfo);
+                return tmpTimeStamp.ToString(m_DateTimeFormat ?? DateTimeFormat, DateFormatInfo);
             }
 
             return (((OMSTimeStamp)OMSTimeStamp.BASEDATE.AddSeconds((int)m_TimeStamp)).ToString(OMSTimeStampWrapper.DateFormat, DateFormatInfo));
