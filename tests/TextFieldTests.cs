@@ -60,6 +60,9 @@ namespace RENBEMEX.OMS.DataTypes.Tests
             Assert.True(remarks == "Revised");
             Assert.True(remarks == new OMSUserRemarks("Revised"));
             Assert.Equal("Revised", remarks.ToDBString());
+            OMSUserRemarks unset = new OMSUserRemarks();
+            unset.StringConversion = "Set later";
+            Assert.Equal("Set later", unset.StringConversion);
 
             Assert.Equal(new string('r', OMSRemarks.Length), ((OMSRemarks)new string('r', 30)).StringConversion);
             Assert.Equal(new string('u', OMSUMCID.Length), ((OMSUMCID)new string('u', 40)).ToString());

@@ -45,6 +45,10 @@ namespace RENBEMEX.OMS.DataTypes
             {
                 Array.Clear(byteArray, 0, byteArray.Length);
             }
+            else
+            {
+                byteArray = new byte[capacity];
+            }
             if (str.Length > 0)
             {
                 byte[] tempByteArray = Encoding.ASCII.GetBytes(str);
