@@ -101,6 +101,9 @@ namespace RENBEMEX.OMS.DataTypes.Tests
             Assert.Equal(1.23, (double)OMSValue.Round(1.2349, 2, MidpointRounding.AwayFromZero));
             Assert.Equal(1.01, (double)OMSValue.Round(1.005, 2, MidpointRounding.AwayFromZero));
             Assert.Equal(-1.24, (double)OMSValue.Round(-1.2351, 2, MidpointRounding.AwayFromZero));
+            Assert.Equal(6, (double)OMSValue.Round(6.5, 0, MidpointRounding.ToEven));
+            Assert.Equal(-6, (double)OMSValue.Round(-6.5, 0, MidpointRounding.ToEven));
+            Assert.Equal(2.2, (double)OMSValue.Round(2.25, 1, MidpointRounding.ToEven));
         }
 
         // Job 7: the static Format setting drives ToString().

@@ -841,7 +841,8 @@ namespace RENBEMEX.OMS.DataTypes
 
 			if (nDotPosition > 0 && strVal.Length > nDotPosition+decimals + 1)
 			{
-				if (strVal[strVal.IndexOf(".") + decimals + 1] > '4') // round up by 1 at last decimal e.g 32.978 ~ 32.98 
+				if (strVal[strVal.IndexOf(".") + decimals + 1] > '4' // round up by 1 at last decimal e.g 32.978 ~ 32.98 
+						&& (midpointRounding != MidpointRounding.ToEven || strVal.Length > nDotPosition + decimals + 2)) // an exact midpoint under ToEven is left to Math.Round
 				{
 					string Round = "0.";
 					for (int i = 0; i <= decimals; i++)
