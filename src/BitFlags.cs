@@ -16,7 +16,7 @@ namespace RENBEMEX.OMS.DataTypes
         private static BinaryOperator<T, T, T> OrOp;
         private static BinaryOperator<T, T, T> AndOp;
         private static UnaryOperator<T, T> NotOp;
-        private static Converter<int, T> ConvertToInt32;
+        private static Converter<int, T> ConvertFromInt32;
 
         /// <summary>
         /// Value of the flags held in this object.
@@ -36,8 +36,8 @@ namespace RENBEMEX.OMS.DataTypes
                 OrOp = GenericOperatorFactory.GetBinaryOperator<T, T, T, BitFlags<T>>(OpCodes.Or);
             if (NotOp == null)
                 NotOp = GenericOperatorFactory.GetUnaryOperator<T, T, BitFlags<T>>(OpCodes.Not);
-            if (ConvertToInt32 == null)
-                ConvertToInt32 = GenericOperatorFactory.GetConverter<int, T>();
+            if (ConvertFromInt32 == null)
+                ConvertFromInt32 = GenericOperatorFactory.GetConverter<int, T>();
         }
 
         #endregion
@@ -111,7 +111,7 @@ namespace RENBEMEX.OMS.DataTypes
         public static implicit operator BitFlags<T>(int val)
         {
             EnsureAllOperatorsCreated();
-            return new BitFlags<T>(ConvertToInt32(val));
+            return new BitFlags<T>(ConvertFromInt32(val));
         }
 
         #endregion
@@ -206,7 +206,7 @@ namespace RENBEMEX.OMS.DataTypes
         public void UnsetAll()
         {
             EnsureAllOperatorsCreated();
-            m_BitValue = ConvertToInt32(0);
+            m_BitValue = ConvertFromInt32(0);
         }
 
         public override string ToString()

@@ -108,8 +108,8 @@ namespace RENBEMEX.OMS.DataTypes
 
         public int CompareTo(object o)
         {
-            OMSMailTemplateName formatMask1 = (OMSMailTemplateName)o;
-            return ((((OMSMailTemplateName)this).m_sFormatName).CompareTo(formatMask1.m_sFormatName));
+            OMSMailTemplateName stOMSMailTemplateName = (OMSMailTemplateName)o;
+            return ((((OMSMailTemplateName)this).m_sFormatName).CompareTo(stOMSMailTemplateName.m_sFormatName));
         }
 
         #endregion

@@ -106,13 +106,13 @@ namespace RENBEMEX.OMS.DataTypes
 		{
 			return m_nNoOfContracts.GetHashCode();
 		}
-		public static bool operator==(OMSNumberOfContracts stOMSNoOfCtracts1, OMSNumberOfContracts stOMSNoOfCtracts2)
+		public static bool operator==(OMSNumberOfContracts stOMSNoOfContracts1, OMSNumberOfContracts stOMSNoOfContracts2)
 		{
-			return stOMSNoOfCtracts1.m_nNoOfContracts == stOMSNoOfCtracts2.m_nNoOfContracts;
+			return stOMSNoOfContracts1.m_nNoOfContracts == stOMSNoOfContracts2.m_nNoOfContracts;
 		}
-		public static bool operator!=(OMSNumberOfContracts stOMSNoOfCtracts1, OMSNumberOfContracts stOMSNoOfCtracts2)
+		public static bool operator!=(OMSNumberOfContracts stOMSNoOfContracts1, OMSNumberOfContracts stOMSNoOfContracts2)
 		{
-			return (stOMSNoOfCtracts1.m_nNoOfContracts != stOMSNoOfCtracts2.m_nNoOfContracts);
+			return (stOMSNoOfContracts1.m_nNoOfContracts != stOMSNoOfContracts2.m_nNoOfContracts);
 		}
 	
 		public static OMSNumberOfContracts operator +(OMSNumberOfContracts stOMSNoOfContracts1, OMSNumberOfContracts stOMSNoOfContracts2)

@@ -16,30 +16,30 @@ namespace RENBEMEX.OMS.DataTypes
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		/// <param name="nPerid"></param>
-		public OMSPeriod(short nPerid) 
+		/// <param name="nPeriod"></param>
+		public OMSPeriod(short nPeriod) 
 		{        
-			m_nPeriod = nPerid; 
+			m_nPeriod = nPeriod; 
 		}
 
 		/// <summary>
 		/// Op overloading
 		/// </summary>
-		/// <param name="nPerid"></param>
+		/// <param name="nPeriod"></param>
 		/// <returns></returns>
-		public static implicit operator OMSPeriod(short nPerid) 
+		public static implicit operator OMSPeriod(short nPeriod) 
 		{              
-			return new OMSPeriod(nPerid); 
+			return new OMSPeriod(nPeriod); 
 		}
 
 		/// <summary>
 		/// Op overloading
 		/// </summary>
-		/// <param name="stOMSPerod"></param>
+		/// <param name="stOMSPeriod"></param>
 		/// <returns></returns>
-		public static implicit operator short (OMSPeriod stOMSPerod) 
+		public static implicit operator short (OMSPeriod stOMSPeriod) 
 		{              
-			return (stOMSPerod.m_nPeriod); 
+			return (stOMSPeriod.m_nPeriod); 
 		}
         //Override necessary methods for Hashtable
         public override bool Equals(object obj)

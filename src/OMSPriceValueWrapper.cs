@@ -49,8 +49,8 @@ namespace RENBEMEX.OMS.DataTypes
 
 		public int CompareTo(object o)
 		{
-			OMSPriceValueWrapper expTime = (OMSPriceValueWrapper)o;
-			return m_Value.CompareTo(expTime.m_Value);
+			OMSPriceValueWrapper other = (OMSPriceValueWrapper)o;
+			return m_Value.CompareTo(other.m_Value);
 		}
 
 		#endregion

@@ -96,16 +96,16 @@ namespace RENBEMEX.OMS
 
             public static OMSRecipientID Parse(byte[] byteArray, int offset)
             {
-                Type fsxType = typeof(OMSRecipientID);
-                object fsx = Activator.CreateInstance(fsxType, true);
-                int size = Marshal.SizeOf(fsx);
+                Type type = typeof(OMSRecipientID);
+                object structObj = Activator.CreateInstance(type, true);
+                int size = Marshal.SizeOf(structObj);
 
                 IntPtr pMem = Marshal.AllocCoTaskMem(size);
                 Marshal.Copy(byteArray, offset, pMem, size);
 
-                fsx = Marshal.PtrToStructure(pMem, fsxType);
+                structObj = Marshal.PtrToStructure(pMem, type);
                 Marshal.FreeCoTaskMem(pMem);
-                return (OMSRecipientID)fsx;
+                return (OMSRecipientID)structObj;
             }
 
             public string ToDBString()
@@ -117,19 +117,19 @@ namespace RENBEMEX.OMS
 
             public int CompareTo(object o)
             {
-                OMSRecipientID fsx = (OMSRecipientID)o;
+                OMSRecipientID stOMSRecipientID = (OMSRecipientID)o;
                 try
                 {
-                    if (m_sEntityId == "" || fsx.m_sEntityId == "")
-                        return m_sEntityId.CompareTo(fsx.m_sEntityId);
+                    if (m_sEntityId == "" || stOMSRecipientID.m_sEntityId == "")
+                        return m_sEntityId.CompareTo(stOMSRecipientID.m_sEntityId);
 
                     long x1 = -2;
                     long x2 = -2;
                     bool convx1 = Int64.TryParse(m_sEntityId, out x1);
-                    bool convx2 = Int64.TryParse(fsx.m_sEntityId, out x2);
+                    bool convx2 = Int64.TryParse(stOMSRecipientID.m_sEntityId, out x2);
 
                     if (!convx1 && !convx2)
-                        return m_sEntityId.CompareTo(fsx.m_sEntityId);
+                        return m_sEntityId.CompareTo(stOMSRecipientID.m_sEntityId);
 
                     if (!convx1 || !convx2)
                     {
@@ -144,11 +144,11 @@ namespace RENBEMEX.OMS
                     else if (x1 < x2)
                         return -1;
 
-                    return m_sEntityId.CompareTo(fsx.m_sEntityId);
+                    return m_sEntityId.CompareTo(stOMSRecipientID.m_sEntityId);
                 }
                 catch (System.FormatException)
                 {
-                    return m_sEntityId.CompareTo(fsx.m_sEntityId);
+                    return m_sEntityId.CompareTo(stOMSRecipientID.m_sEntityId);
                 }
             }
 

@@ -111,8 +111,8 @@ namespace RENBEMEX.OMS.DataTypes
 
         public int CompareTo(object o)
         {
-            OMSSettlementNo confirmRefID = (OMSSettlementNo)o;
-            return String.CompareOrdinal(m_sSettlementNo, confirmRefID.m_sSettlementNo);
+            OMSSettlementNo stOMSSettlementNo = (OMSSettlementNo)o;
+            return String.CompareOrdinal(m_sSettlementNo, stOMSSettlementNo.m_sSettlementNo);
         }//ICompareable
 
         #endregion

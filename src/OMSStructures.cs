@@ -592,7 +592,7 @@ namespace RENBEMEX.OMS.DataTypes
 
     #endregion Mail Signature
 
-    #region OMSLoginCount
+    #region OMSLogonCount
 
     [Serializable()]
     public struct OMSLogonCount : IDBInterface, IConvertible, IComparable
@@ -758,5 +758,5 @@ namespace RENBEMEX.OMS.DataTypes
         }
     }
 
-    #endregion OMSLoginCount
+    #endregion OMSLogonCount
 }

@@ -985,8 +985,8 @@ namespace RENBEMEX.OMS.DataTypes
 
         public int CompareTo(Object o)
         {
-            OMSPrivilegeName mperiodusage = (OMSPrivilegeName)o;
-            return this.m_sPrivilegeName.CompareTo(mperiodusage.m_sPrivilegeName);
+            OMSPrivilegeName stOMSPrivilegeName = (OMSPrivilegeName)o;
+            return this.m_sPrivilegeName.CompareTo(stOMSPrivilegeName.m_sPrivilegeName);
         }
 
         #endregion
