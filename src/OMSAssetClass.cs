@@ -11,7 +11,7 @@ namespace RENBEMEX.OMS
         public struct OMSAssetClass : IDBInterface
         {
             private const int m_nCapacity = 10;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 11)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = m_nCapacity + 1)]
             private string m_sAssetClass;
 
             public static int Length

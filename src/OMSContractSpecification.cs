@@ -13,7 +13,7 @@ namespace RENBEMEX.OMS.DataTypes
 		private const int m_nCapacity = 100;
 
 		// maximum size of 100 bytes
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=101)]
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
 		private string m_sContractSpecification;
 
 		#region Required For Reflection

@@ -10,7 +10,7 @@ namespace RENBEMEX.OMS.DataTypes
 	{
 		#region Fields
 		private const Int32 m_nCapacity = 128;
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=129)]
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
 		string m_sDeactivationReason;
 		#endregion
 
@@ -121,7 +121,7 @@ namespace RENBEMEX.OMS.DataTypes
 	{
 		#region Fields
         private const Int32 m_nCapacity = 12;
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=13)]
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
 		string m_sCreditRating;
 		#endregion
 
@@ -1082,7 +1082,7 @@ namespace RENBEMEX.OMS.DataTypes
 	{
 		#region Fields
 		private const int m_nCapacity = 128;
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst=128, ArraySubType=UnmanagedType.U1)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst=m_nCapacity, ArraySubType=UnmanagedType.U1)]
 		public byte [] m_ByteArray;
 
 		#endregion

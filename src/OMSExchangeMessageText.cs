@@ -11,7 +11,7 @@ namespace RENBEMEX.OMS
         public struct OMSExchangeMessageText : IDBInterface
         {
             private const int m_nCapacity = 239;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 240)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = m_nCapacity + 1)]
             private string m_sExchangeMessageText;
 
             public static int Length

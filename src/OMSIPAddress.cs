@@ -23,7 +23,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// Member variable of type C# string, containing actual value
         /// assigned by application.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = (32 + 1))]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = (m_nCapacity + 1))]
         private string m_sIPAddress;
 
         #endregion

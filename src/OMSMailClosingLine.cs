@@ -6,7 +6,7 @@ namespace RENBEMEX.OMS.DataTypes
 	[Serializable]
 	public struct OMSMailClosingLine : IDBInterface, IComparable
 	{
-		[MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst=26)]
+		[MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
 		private string m_sChatMsg;
 		private const int m_nCapacity = 25;
 		public static int Length { get { return m_nCapacity; } }

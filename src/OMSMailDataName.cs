@@ -6,7 +6,7 @@ namespace RENBEMEX.OMS.DataTypes
 	[Serializable]
 	public struct OMSMailDataName : IComparable, IConvertible
 	{
-		[MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst=51)]
+		[MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
 		private string m_sFormatName;
 		private const int m_nCapacity = 50;
 		public static int Length { get { return m_nCapacity; } }

@@ -13,7 +13,7 @@ namespace RENBEMEX.OMS.DataTypes
 		/// <summary>
 		/// Internal variable to store the Mail Group Id.
 		/// </summary>
-		[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr,SizeConst=16)]
+		[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr,SizeConst=m_nCapacity + 1)]
 		private string m_sMailGroupId;
 
 		public static int Length 

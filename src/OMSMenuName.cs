@@ -13,7 +13,7 @@ namespace RENBEMEX.OMS.DataTypes
 		private const int capacity = 25;
         
 		// maximum size of 25 bytes
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=26)]		
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=capacity + 1)]		
 		private string m_MenuName;
 
 		#region Required for Reflection

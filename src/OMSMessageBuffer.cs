@@ -9,7 +9,7 @@ namespace RENBEMEX.OMS.DataTypes
     {
         private const int m_nCapacity = 1024;
 
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst=1025)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
         private string m_sMsgBuffer;
 
         public static int Length

@@ -9,7 +9,7 @@ namespace RENBEMEX.OMS.DataTypes
     {
         private const int m_nCapacity = 512;
 
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 513)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = m_nCapacity + 1)]
         private string m_sMsgBuffer;
 
         public static int Length

@@ -13,7 +13,7 @@ namespace RENBEMEX.OMS.DataTypes
 		private const int capacity = 128;
         
 		// maximum size of 128 bytes
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=129)]		
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=capacity + 1)]		
 		private string m_RootString;
 
 		#region Required for Reflection

@@ -6,7 +6,7 @@ namespace RENBEMEX.OMS.DataTypes
 	[Serializable]
 	public struct OMSMessageSubject : IDBInterface
 	{
-		[MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst=41)]
+		[MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
 		private string m_sMessageSubject;
 		private const int m_nCapacity = 40;
 		public static int Length { get { return m_nCapacity; } }

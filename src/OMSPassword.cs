@@ -13,7 +13,7 @@ namespace RENBEMEX.OMS.DataTypes
 		private const int m_nCapacity = 8;
 
 		// maximum size of 9 bytes
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=9)]
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
 		private string m_sPassword;
 
 		#region Required for Reflection

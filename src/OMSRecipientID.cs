@@ -11,7 +11,7 @@ namespace RENBEMEX.OMS
         public struct OMSRecipientID : IDBInterface, IComparable, IConvertible
         {
             private const int m_nCapacity = 15;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = m_nCapacity + 1)]
             private string m_sEntityId;
 
             public static int Length

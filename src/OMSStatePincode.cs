@@ -13,7 +13,7 @@ namespace RENBEMEX.OMS
         public struct OMSStatePincode : IDBInterface
         {
             private const int m_nCapacity = 40;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 41)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = m_nCapacity + 1)]
             private string m_sStatePincode;
 
             public static int Length

@@ -13,7 +13,7 @@ namespace RENBEMEX.OMS.DataTypes
 			private const int m_nCapacity = 128;
             
 			// maximum size of 128 bytes
-			[MarshalAs(UnmanagedType.ByValTStr, SizeConst=129)]
+			[MarshalAs(UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
 			private string m_sStatusString;
 
 			#region Required for Reflection

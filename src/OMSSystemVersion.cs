@@ -13,7 +13,7 @@ namespace RENBEMEX.OMS.DataTypes
 		/// <summary>
 		/// Internal Variable to Store the System Version.
 		/// </summary>
-		[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr,SizeConst=11)]
+		[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr,SizeConst=m_nCapacity + 1)]
 		private string m_sSysVersion;
 
 		public static int Length

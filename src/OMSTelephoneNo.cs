@@ -13,7 +13,7 @@ namespace RENBEMEX.OMS.DataTypes
 		private const int m_nCapacity = 40;
         
 		// maximum size of 40 bytes
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=41)]
+		[MarshalAs(UnmanagedType.ByValTStr, SizeConst=m_nCapacity + 1)]
 		private string m_sTelephoneNo;
 
 		#region Required for Reflection

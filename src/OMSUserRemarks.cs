@@ -62,7 +62,7 @@ namespace RENBEMEX.OMS.DataTypes
     public struct OMSUserRemarks : IDBInterface, IComparable, IConvertible
     {
         private const int m_nCapacity = 50;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 50, ArraySubType = UnmanagedType.U1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = m_nCapacity, ArraySubType = UnmanagedType.U1)]
         public byte[] m_ByteArray;
 
         public static int Length
