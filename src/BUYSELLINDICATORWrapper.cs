@@ -35,7 +35,7 @@ namespace	RENBEMEX.OMS.DataTypes
 
 		public int CompareTo(object obj)
 		{
-			return ((IComparable) m_indicator).CompareTo((obj as BUYSELLINDICATORWrapper).m_indicator);
+			return m_indicator.CompareTo((obj as BUYSELLINDICATORWrapper).m_indicator);
 		}
 
 		#endregion
@@ -150,12 +150,12 @@ namespace	RENBEMEX.OMS.DataTypes
 			{
 				return false;
 			}
-			return	((Object) m_indicator).Equals((obj as BUYSELLINDICATORWrapper).m_indicator);
+			return	m_indicator.Equals((obj as BUYSELLINDICATORWrapper).m_indicator);
 		}
 
 		public	override	int	GetHashCode()
 		{
-			return	((Object) m_indicator).GetHashCode();
+			return	m_indicator.GetHashCode();
 		}
 		#endregion
 		

@@ -56,8 +56,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// <returns>OMSValue.</returns>
         static public implicit operator OMSValue(OMSAdjustmentFactorAttribute stOMSAdjustmentFactorAttribute)
         {
-            OMSValue stOMSValue = new OMSValue(stOMSAdjustmentFactorAttribute.m_nAdjustmentFactorAttribute);
-            return stOMSValue;
+            return new OMSValue(stOMSAdjustmentFactorAttribute.m_nAdjustmentFactorAttribute);
         }
         #endregion
 

@@ -17,12 +17,12 @@ namespace RENBEMEX.OMS.DataTypes
 
         public OMSMessageCode(short nMessageCode)
         {
-            m_nMessageCode = (short)nMessageCode;
+            m_nMessageCode = nMessageCode;
         }
 
         public static implicit operator OMSMessageCode(short nMessageCode)
         {
-            return new OMSMessageCode((short)nMessageCode);
+            return new OMSMessageCode(nMessageCode);
         }
 
         public static implicit operator short(OMSMessageCode stOMSMessageCode)

@@ -9,12 +9,12 @@ namespace RENBEMEX.OMS.DataTypes
 
         public OMSMessageLength(short nMessageLength)
         {
-            m_nMessageLength = (short)nMessageLength;
+            m_nMessageLength = nMessageLength;
         }
 
         public static implicit operator OMSMessageLength(short nMsgLength)
         {
-            return new OMSMessageLength((short)nMsgLength);
+            return new OMSMessageLength(nMsgLength);
         }
 
         public static implicit operator short(OMSMessageLength stOMSMessageLength)

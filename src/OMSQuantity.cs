@@ -125,7 +125,7 @@ namespace RENBEMEX.OMS.DataTypes
 		public static OMSQuantity Parse (byte [] dataBytes , short offset)
 		{
 			
-			return new OMSQuantity(System.BitConverter.ToInt64(dataBytes,(int)offset));
+			return new OMSQuantity(System.BitConverter.ToInt64(dataBytes,offset));
 		}
 
 		public string ToDBString() 

@@ -41,7 +41,7 @@ namespace RENBEMEX.OMS.DataTypes
 
 		public static implicit operator DateTime(OMSTimeStamp dt)
 		{
-            return BASEDATE.AddSeconds((double)dt.m_nTimeStamp);
+            return BASEDATE.AddSeconds(dt.m_nTimeStamp);
 		}
 
         public static implicit operator int(OMSTimeStamp stOMSTimeStamp)
@@ -244,7 +244,7 @@ namespace RENBEMEX.OMS.DataTypes
 		/// <returns></returns>
 		public string ToStringDateFormat()
 		{
-            return BASEDATE.AddSeconds((double)m_nTimeStamp).ToString("yyyy-MM-dd HH:mm:ss");
+            return BASEDATE.AddSeconds(m_nTimeStamp).ToString("yyyy-MM-dd HH:mm:ss");
 		}
 
 		/// <summary>
@@ -254,7 +254,7 @@ namespace RENBEMEX.OMS.DataTypes
 		/// <returns></returns>
 		public string ToStringSpanFormat()
 		{
-            return BASEDATE.AddSeconds((double)m_nTimeStamp).ToString("yyyyMMdd");
+            return BASEDATE.AddSeconds(m_nTimeStamp).ToString("yyyyMMdd");
 		}
 
 		#endregion
@@ -267,7 +267,7 @@ namespace RENBEMEX.OMS.DataTypes
 		{
 			get
 			{
-                return System.Convert.ToInt32(BASEDATE.AddSeconds((double)m_nTimeStamp).ToString("yyyyMMdd"));
+                return System.Convert.ToInt32(BASEDATE.AddSeconds(m_nTimeStamp).ToString("yyyyMMdd"));
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace RENBEMEX.OMS.DataTypes
 		{
 			get
 			{
-                return BASEDATE.AddSeconds((double)m_nTimeStamp).ToString("ddMMMyyyy");
+                return BASEDATE.AddSeconds(m_nTimeStamp).ToString("ddMMMyyyy");
 			}
 		}
 		#endregion
@@ -458,12 +458,12 @@ namespace RENBEMEX.OMS.DataTypes
                 return this.ToString();
             else if (format == "TWENTY_FOUR")
             {
-                DateTime dt = BASEDATE.AddSeconds((double)m_nTimeStamp);
+                DateTime dt = BASEDATE.AddSeconds(m_nTimeStamp);
                 return dt.ToString("HH:mm:ss");
             }
             else if (format == "TWELVE")
             {
-                DateTime dt = BASEDATE.AddSeconds((double)m_nTimeStamp);
+                DateTime dt = BASEDATE.AddSeconds(m_nTimeStamp);
                 return dt.ToString("hh:mm:ss tt");
             }
 			else
