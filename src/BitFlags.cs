@@ -305,12 +305,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overload operator | for <c>BitFlags</c>. Return new BitFlags object
         /// with the OR value of two <c>BitFlags</c> objects.
         /// </summary>
-        /// <arg name="left">
+        /// <param name="left">
         /// 1st object to left.
-        /// </arg> 
-        /// <arg name="right">
+        /// </param> 
+        /// <param name="right">
         /// 2nd object to right.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns a new <c>BitFlags</c> object with the value of passed objects ORed.
         /// </returns>
@@ -324,12 +324,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Return new BitFlags object
         /// with the OR value of <c>BitFlags</c> object and <c>TRADE_STATUS</c> value.
         /// </summary>
-        /// <arg name="left">
+        /// <param name="left">
         /// <c>BitFlags</c> object to left.
-        /// </arg> 
-        /// <arg name="right">
+        /// </param> 
+        /// <param name="right">
         /// <c>TRADE_STATUS</c> object to right.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns a new <c>BitFlags</c> object with the <c>BitFalgs</c> object and
         /// <c>TRADE_STATUS</c> object ORed.
@@ -343,12 +343,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overload operator &amp; for <c>BitFlags</c>. Return new BitFlags object
         /// with the AND value of two <c>BitFlags</c> objects.
         /// </summary>
-        /// <arg name="left">
+        /// <param name="left">
         /// 1st object to left.
-        /// </arg> 
-        /// <arg name="right">
+        /// </param> 
+        /// <param name="right">
         /// 2nd object to right.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns a new <c>BitFlags</c> object with the value of passed objects ANDed.
         /// </returns>
@@ -362,12 +362,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Return new BitFlags object
         /// with the AND value of <c>BitFlags</c> object and <c>TRADE_STATUS</c> value.
         /// </summary>
-        /// <arg name="left">
+        /// <param name="left">
         /// <c>BitFlags</c> object to left.
-        /// </arg> 
-        /// <arg name="right">
+        /// </param> 
+        /// <param name="right">
         /// <c>TRADE_STATUS</c> object to right.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns a new <c>BitFlags</c> object with the <c>BitFalgs</c> object and
         /// <c>TRADE_STATUS</c> object ANDed.
@@ -381,9 +381,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overload operator ~ for <c>BitFlags</c>. Return new BitFlags object
         /// after performing NOT on <c>BitFlags</c> object.
         /// </summary>
-        /// <arg name="val">
+        /// <param name="val">
         /// object to negate.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns a new <c>BitFlags</c> object with the NOT value of <c>BitFlags</c>.
         /// </returns>
@@ -395,12 +395,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for == between <c>BitFlags</c> object and a <c>TRADE_STATUS</c> enum.
         /// </summary>
-        /// <arg name="bitFlags">
+        /// <param name="bitFlags">
         /// TRADE_STATUS enum to compare.
-        /// </arg> 
-        /// <arg name="val">
+        /// </param> 
+        /// <param name="val">
         /// Status to compared with.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns <c>true</c> if all flags of passed value are set in
         /// <c>BitFlags</c>, else false.
@@ -415,12 +415,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for != between <c>BitFlags</c> and a <c>TRADE_STATUS</c> enum.
         /// </summary>
-        /// <arg name="bitFlags">
+        /// <param name="bitFlags">
         /// TRADE_STATUS enum to compare.
-        /// </arg> 
-        /// <arg name="val">
+        /// </param> 
+        /// <param name="val">
         /// Status to compared with.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns <c>true</c> if not all flags of passed value are set in
         /// <c>BitFlags</c>, else false.
@@ -436,9 +436,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overloaded Equals for <c>BitFlags</c>. Returns <c>true</c> if both
         /// <c>BitFlags</c> are equal.
         /// </summary>
-        /// <arg name="obj">
+        /// <param name="obj">
         /// object to compare to.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns <c>true</c> if passed object if of type <c>BitFlags</c> and both
         /// <c>BitFlags</c> objects are equal, else false.
@@ -464,9 +464,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Overload implicit <c>TRADE_STATU</c> to <c>BitFlags</c> casting operator.
         /// </summary>
-        /// <arg name="val">
+        /// <param name="val">
         /// <c>TRADE_STATU</c> value to convert from.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>BitFlags</c> object.
         /// </returns>
@@ -478,9 +478,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Overload implicit <c>BitFlags</c> to <c>TRADE_STATUS</c> casting operator.
         /// </summary>
-        /// <arg name="val">
+        /// <param name="val">
         /// <c>BitFlags</c> value to convert from.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns <c>TRADE_STATUS</c>.
         /// </returns>
@@ -496,9 +496,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Constructs <c>BitFlags> object with a <c>TRADE_STATUS</c> enum.
         /// </summary>
-        /// <arg name="val">
+        /// <param name="val">
         /// <c>TRADE_STATUS</c> enum to assign to this object.
-        /// </arg>
+        /// </param>
         public BitFlags(TRADE_STATUS val)
         {
             m_BitValue = val;
@@ -509,7 +509,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Bitwise OR checking for the Trade Statuses 
         /// </summary>
-        /// <arg name="vals"> desired status flags to be checked</arg>
+        /// <param name="vals"> desired status flags to be checked</param>
         /// <returns> boolean </returns>
         /// <remarks> Returns "TRUE" if the status of the Trade matches with any of the desired
         /// statuses passed for checking.
@@ -528,7 +528,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Bitwise AND checking for the Trade Statuses 
         /// </summary>
-        /// <arg name="vals"> desired status flags to be checked</arg>
+        /// <param name="vals"> desired status flags to be checked</param>
         /// <returns> boolean </returns>
         /// <remarks> Returns "TRUE" if the status of the Trade matches with all of the desired
         /// statuses passed for checking.
@@ -546,7 +546,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Bitwise checking for the given Status.
         /// </summary>
-        /// <arg name="val">Desired status</arg>
+        /// <param name="val">Desired status</param>
         /// <returns> boolean </returns>
         /// <remarks> Returns "TRUE" if the status of the Trade is 'val'
         /// "FALSE", otherwise</remarks>
@@ -562,7 +562,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Bitwise setting of the status 
         /// </summary>
-        /// <arg name="vals">Additional Status</arg>
+        /// <param name="vals">Additional Status</param>
         /// <remarks> Adds the status to existing Trade statuses</remarks>
         public void Set(TRADE_STATUS val)
         {
@@ -572,7 +572,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Bitwise setting of the status
         /// </summary>
-        /// <arg name="vals"> Additional Status Flags</arg>
+        /// <param name="vals"> Additional Status Flags</param>
         /// <remarks> Adds the status to existing Trade statuses</remarks>
         public void Set(params TRADE_STATUS[] vals)
         {
@@ -585,7 +585,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Bitwise unsetting of the status
         /// </summary>
-        /// <arg name="vals">Status to be removed</arg>
+        /// <param name="vals">Status to be removed</param>
         /// <remarks> Remove the Flag from the Trade object</remarks>
         public void Unset(TRADE_STATUS val)
         {
@@ -596,7 +596,7 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Bitwise unsetting of the status
         /// </summary>
-        /// <arg name="vals">Status Flags to be removed</arg>
+        /// <param name="vals">Status Flags to be removed</param>
         /// <remarks> Remove the Flag from the Trade object</remarks>
         public void Unset(TRADE_STATUS[] vals)
         {

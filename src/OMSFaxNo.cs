@@ -50,9 +50,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Constructs <c>OMSFaxNo<c> object with given string.
         /// </summary>
-        /// <arg name="sFaxNo">
+        /// <param name="sFaxNo">
         /// Fax No assigned during construction of object.
-        /// </arg> 
+        /// </param> 
         public OMSFaxNo(string sFaxNo)
         {
             if (sFaxNo == null)
@@ -74,9 +74,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overloads implicit string to <c>OMSFaxNo</c> type casting.
         /// Returns new OMSFaxNo object with given value.
         /// </summary>
-        /// <arg name="sFaxNo">
+        /// <param name="sFaxNo">
         /// String representation of fax no.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSFaxNo</c> with given string value.
         /// </returns>
@@ -93,9 +93,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overloads string to <c>OMSFaxNo</c> casting operator.
         /// Returns internal C# string stored by this OMSFaxNo.
         /// </summary>
-        /// <arg name="stOMSFaxNo">
+        /// <param name="stOMSFaxNo">
         /// OMSFaxNo of which contained string is to be returned.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns internal C# string stored by this OMSFaxNo.
         /// </returns>
@@ -111,9 +111,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Provides implementation for comparision of 2 <c>OMSFaxNo</c> objects
         /// for equality. Compares strings stored in two <c>OMSFaxNo</c> structs.
         /// </summary>
-        /// <arg name="obj">
+        /// <param name="obj">
         /// OMSFaxNo object with which to compare this object.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns true of two <c>OMSFaxNo</c> objects have equal strings stored in
         /// them. Else returns false.
@@ -146,12 +146,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Operator overload for == operator between two OMSFaxNo objects.
         /// Returns true if value of both objects are equal, false otherwise.
         /// </summary>
-        /// <arg name="stOMSFaxNo1">
+        /// <param name="stOMSFaxNo1">
         /// 1st OMSFaxNo object.
-        /// </arg> 
-        /// <arg name="stOMSFaxNo2">
+        /// </param> 
+        /// <param name="stOMSFaxNo2">
         /// 2nd OMSFaxNo object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns true of value of both objects are equal, false otherwise.
         /// </returns>
@@ -164,12 +164,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Operator overload for == operator between <c>OMSFaxNo</c> and string.
         /// Returns true of value of both objects are equal, false otherwise.
         /// </summary>
-        /// <arg name="stOMSFaxNo">
+        /// <param name="stOMSFaxNo">
         /// OMSFaxNo object to compare.
-        /// </arg> 
-        /// <arg name="sFaxNo">
+        /// </param> 
+        /// <param name="sFaxNo">
         /// string to compare.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns true if value of both objects are equal, false otherwise.
         /// </returns>
@@ -182,12 +182,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Operator overload for !=operator between two <c>OMSFaxNo</c> objects.
         /// Returns false if value of both objects are equal, true otherwise.
         /// </summary>
-        /// <arg name="stOMSFaxNo1">
+        /// <param name="stOMSFaxNo1">
         /// 1st OMSFaxNo object.
-        /// </arg> 
-        /// <arg name="stOMSFaxNo2">
+        /// </param> 
+        /// <param name="stOMSFaxNo2">
         /// 2nd OMSFaxNo object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns false if value of both objects are equal, true otherwise.
         /// </returns>
@@ -200,12 +200,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Operator overload for !=operator between <c>OMSFaxNo</c> and string.
         /// Returns false if value of both objects are equal, true otherwise.
         /// </summary>
-        /// <arg name="stOMSFaxNo">
+        /// <param name="stOMSFaxNo">
         /// OMSFaxNo object to compare.
-        /// </arg> 
-        /// <arg name="sFaxNo">
+        /// </param> 
+        /// <param name="sFaxNo">
         /// string to compare.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns false if value of both objects are equal, true otherwise.
         /// </returns>

@@ -35,9 +35,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overload that implicitly casts int into OMSHandshakeOperationCode
         /// hence making the data-type polymorphic with Int
         /// </summary>
-        /// <arg name="nHandshakeOperationCode">
+        /// <param name="nHandshakeOperationCode">
         /// Value of any data type
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns value into data type of OMSHandshakeOperationCode
         /// </returns>
@@ -50,9 +50,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overload that implicitly casts OMSHandshakeOperationCode into int
         /// hence making the data-type polymorphic with OMSHandshakeOperationCode
         /// </summary>
-        /// <arg name="OMSHandshakeOperationCode">
+        /// <param name="OMSHandshakeOperationCode">
         /// Value of any data type.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns value into data type of int.
         /// </returns>

@@ -23,9 +23,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Constructs <c>OMSSpanValue<c> object with given Span value.
         /// </summary>
-        /// <arg name="nValue">
+        /// <param name="nValue">
         /// Span Value assigned during construction of object.
-        /// </arg> 
+        /// </param> 
         public OMSSpanValue(double nValue)
         {
             m_nValue = nValue;
@@ -39,9 +39,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overloads implicit double to <c>OMSSpanValue</c> type casting.
         /// Returns new OMSSpanValue object with given value.
         /// </summary>
-        /// <arg name="nValue">
+        /// <param name="nValue">
         /// Span value
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSSpanValue</c> with given value.
         /// </returns>
@@ -54,9 +54,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overloads <c>OMSSpanValue</c> to OMSValue type casting.
         /// Returns new OMSValue object with the value of <c>OMSSpanValue</c>.
         /// </summary>
-        /// <arg name="OMSSpanValue">
+        /// <param name="OMSSpanValue">
         /// OMSSpanValue object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSValue</c> with the value of <c>OMSSpanValue</c>.
         /// </returns>
@@ -69,9 +69,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Overloads <c>OMSSpanValue</c> to double type casting.
         /// Returns <c>OMSSpanValue</c> contined value.
         /// </summary>
-        /// <arg name="OMSSpanValue">
+        /// <param name="OMSSpanValue">
         /// OMSSpanValue object
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns <c>double</c> value of the <c>OMSSpanValue</c>.
         /// </returns>
@@ -84,9 +84,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// Provides implementation for comparision of 2 <c>OMSSpanValue</c> objects
         /// for equality. Compares values stored in two <c>OMSSpanValue</c> structs.
         /// </summary>
-        /// <arg name="obj">
+        /// <param name="obj">
         /// <c>OMSSpanValue</c> object with which to compare this object.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns true of two <c>OMSSpanValue</c> objects have equal values stored in
         /// them, otherwise false.
@@ -114,12 +114,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Operator overload for == operator between two OMSSpanValue objects.
         /// Returns true if value of both objects are equal, false otherwise.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object to compare.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object to compare.
-        /// </arg>
+        /// </param>
         /// <remarks>
         /// Returns <c>true</c> of the value of two <c>OMSSpanValue</c> are equal,
         /// false otherwise.
@@ -133,12 +133,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// Operator overload for != operator between two OMSSpanValue objects.
         /// Returns false if value of both objects are equal, true otherwise.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object to compare.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object to compare.
-        /// </arg> 
+        /// </param> 
         /// <returns>
         /// Returns <c>true</c> if values in two <c>OMSSpanValue">c object are 
         /// different, otherwise false.
@@ -151,12 +151,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for &lt; operator between two OMSSpanValue objects.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object to compare.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object to compare.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns <c>true</c> if value of 1st <c>OMSSpanValue</c> is lesser than 
         /// value of 2nd <c>OMSSpanValue</c>, false otherwise.
@@ -169,12 +169,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for &lt;= operator between two OMSSpanValue objects.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object to compare.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object to compare.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns <c>true</c> if value of 1st <c>OMSSpanValue</c> is Lesser than or
         /// Equal to value of 2nd <c>OMSSpanValue</c>, false otherwise.
@@ -187,12 +187,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for &gt; operator between two OMSSpanValue objects.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object to compare.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object to compare.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns <c>true</c> if value of 1st <c>OMSSpanValue</c> is greaer
         /// than value of 2nd <c>OMSSpanValue</c>, false otherwise.
@@ -205,12 +205,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for &gt;= operator between two OMSSpanValue objects.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object to compare.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object to compare.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns <c>true</c> if value of 1st <c>OMSSpanValue</c> is Greater than or
         /// Equal to value of 2nd <c>OMSSpanValue</c>, false otherwise.
@@ -223,12 +223,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for + operator between two OMSSpanValue objects.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSSpanValue</c> object with sum of value of 1st <c>OMSSpanValue</c> and
         /// 2nd <c>OMSSpanValue</c> values stored in it.
@@ -243,12 +243,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for - operator between two OMSSpanValue objects.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSSpanValue</c> object with difference of value of 1st <c>OMSSpanValue</c> and
         /// 2nd <c>OMSSpanValue</c> values stored in it.
@@ -262,12 +262,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for * operator between two OMSSpanValue objects.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSSpanValue</c> object with product of value of 1st <c>OMSSpanValue</c> and
         /// 2nd <c>OMSSpanValue</c> values stored in it.
@@ -282,12 +282,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for / operator between two OMSSpanValue objects.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSSpanValue</c> object with quotient of value of 1st <c>OMSSpanValue</c> and
         /// 2nd <c>OMSSpanValue</c> values stored in it.
@@ -302,12 +302,12 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for % operator between two OMSSpanValue objects.
         /// </summary>
-        /// <arg name="stOMSSpanValue1">
+        /// <param name="stOMSSpanValue1">
         /// 1st OMSSpanValue object.
-        /// </arg>
-        /// <arg name="stOMSSpanValue2">
+        /// </param>
+        /// <param name="stOMSSpanValue2">
         /// 2nd OMSSpanValue object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSSpanValue</c> object with remainder of value of 1st <c>OMSSpanValue</c> and
         /// 2nd <c>OMSSpanValue</c> values stored in it.
@@ -322,9 +322,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for ++ operator.
         /// </summary>
-        /// <arg name="stOMSSpanValue">
+        /// <param name="stOMSSpanValue">
         /// OMSSpanValue object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSSpanValue</c> with +1 added to value.
         /// </returns>
@@ -337,9 +337,9 @@ namespace RENBEMEX.OMS.DataTypes
         /// <summary>
         /// Operator overload for -- operator.
         /// </summary>
-        /// <arg name="stOMSSpanValue">
+        /// <param name="stOMSSpanValue">
         /// OMSSpanValue object.
-        /// </arg>
+        /// </param>
         /// <returns>
         /// Returns new <c>OMSSpanValue</c> with 1 subtracted from Value.
         /// </returns>
