@@ -54,7 +54,7 @@ namespace RENBEMEX.OMS.DataTypes
 
 		public override bool Equals(object obj)
 		{
-			return (this.m_LogonStatus == ((LOGONSTATUSWrapper) obj).m_LogonStatus);
+			return (obj is LOGONSTATUSWrapper) && (this.m_LogonStatus == ((LOGONSTATUSWrapper) obj).m_LogonStatus);
 		}
 
 		public override int GetHashCode()

@@ -108,7 +108,7 @@ namespace RENBEMEX.OMS.DataTypes
         {
             if (obj is OMSAddressDetails == false)
                 throw new Exception("Object not of Type OMSAddressDetails");
-            return m_sAddrDetails.CompareTo (((OMSAddressDetails ) obj).m_sAddrDetails);
+            return String.Compare(m_sAddrDetails, ((OMSAddressDetails ) obj).m_sAddrDetails);
         }
 
         #endregion
@@ -177,7 +177,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToString(IFormatProvider provider)
         {
-            return String.Format(provider, m_sAddrDetails);
+            return ToString();
         }
 
         public object ToType(Type conversionType, IFormatProvider provider)

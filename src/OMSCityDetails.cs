@@ -150,7 +150,7 @@ namespace RENBEMEX.OMS.DataTypes
 		public int CompareTo( object o )
 		{
 			OMSCityDetails stOMSCityDetails	= ( OMSCityDetails )o;
-			return	m_sCityDetails.CompareTo( stOMSCityDetails.m_sCityDetails );
+			return	String.Compare( m_sCityDetails, stOMSCityDetails.m_sCityDetails );
 		}
 
 		#endregion

@@ -177,7 +177,7 @@ namespace RENBEMEX.OMS.DataTypes
 		public int CompareTo(object o)
 		{
 			OMSContractName stContractName = (OMSContractName)o;
-			return (m_sContractName.CompareTo(stContractName.m_sContractName));
+			return (String.Compare(m_sContractName, stContractName.m_sContractName));
 		}
 
 		#endregion

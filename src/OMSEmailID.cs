@@ -121,7 +121,7 @@ namespace RENBEMEX.OMS.DataTypes
             if (!(obj is OMSEmailID))
                 throw new Exception("Object not of Type OMSEmailID");
 
-            return (this.m_sEmailId.CompareTo(((OMSEmailID)obj).m_sEmailId));
+            return (String.Compare(this.m_sEmailId, ((OMSEmailID)obj).m_sEmailId));
         }
 
         #endregion
@@ -190,7 +190,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToString(IFormatProvider provider)
         {
-            return string.Format(provider, m_sEmailId);
+            return ToString();
         }
 
         public object ToType(Type conversionType, IFormatProvider provider)

@@ -197,9 +197,9 @@ namespace RENBEMEX.OMS.DataTypes
 
         public static int CompareOMSID(string str1, string str2)
         {
-            if (str1 == "" || str2 == "")
+            if (String.IsNullOrEmpty(str1) || String.IsNullOrEmpty(str2))
             {
-                return str1.CompareTo(str2);
+                return String.Compare(str1, str2);
             }
 
             long nStr1, nStr2;

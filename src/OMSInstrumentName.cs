@@ -189,7 +189,7 @@ namespace RENBEMEX.OMS.DataTypes
         {
             OMSInstrumentName pair = (OMSInstrumentName)o;
 
-            return this.m_sInstrName.ToString().CompareTo(pair.m_sInstrName.ToString());
+            return String.Compare(this.m_sInstrName, pair.m_sInstrName);
         }
 
         #endregion
@@ -259,7 +259,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public String ToString(IFormatProvider provider)
         {
-            return m_sInstrName.ToString(provider);
+            return ToString();
         }
 
         public object ToType(Type conversionType, IFormatProvider provider)

@@ -100,7 +100,7 @@ namespace RENBEMEX.OMS.DataTypes
 		public int CompareTo(object o)
 		{
 			OMSMailTaskName obj = (OMSMailTaskName)o;
-			return this.m_sFormatName.CompareTo(obj.m_sFormatName);
+			return String.Compare(this.m_sFormatName, obj.m_sFormatName);
 		}
 
 		#endregion

@@ -109,7 +109,7 @@ namespace RENBEMEX.OMS.DataTypes
         public int CompareTo(object o)
         {
             OMSMailTemplateName stOMSMailTemplateName = (OMSMailTemplateName)o;
-            return m_sFormatName.CompareTo(stOMSMailTemplateName.m_sFormatName);
+            return String.Compare(m_sFormatName, stOMSMailTemplateName.m_sFormatName);
         }
 
         #endregion

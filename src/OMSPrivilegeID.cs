@@ -133,9 +133,9 @@ namespace RENBEMEX.OMS.DataTypes
 
             try
             {
-                if (this.m_sPrivilegeID == "" || stComp.m_sPrivilegeID == "")
+                if (String.IsNullOrEmpty(this.m_sPrivilegeID) || String.IsNullOrEmpty(stComp.m_sPrivilegeID))
                 {
-                    nSortResult = this.m_sPrivilegeID.CompareTo(stComp.m_sPrivilegeID);
+                    nSortResult = String.Compare(this.m_sPrivilegeID, stComp.m_sPrivilegeID);
                 }
                 else
                 {

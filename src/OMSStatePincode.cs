@@ -55,7 +55,7 @@ namespace RENBEMEX.OMS
             {
                 if ((obj == null) || !(obj is OMSStatePincode))
                     return false;
-                return ToString() == ((OMSStatePincode)obj).ToString();
+                return m_sStatePincode == ((OMSStatePincode)obj).m_sStatePincode;
             }
 
             public override int GetHashCode()

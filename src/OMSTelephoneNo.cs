@@ -218,7 +218,7 @@ namespace RENBEMEX.OMS.DataTypes
 
 		public string ToString(IFormatProvider provider)
 		{
-			return string.Format(provider, this.m_sTelephoneNo);
+			return this.ToString();
 		}
 
 		public object ToType(Type conversionType, IFormatProvider provider)

@@ -15,7 +15,10 @@ namespace RENBEMEX.OMS.DataTypes
         {
             set
             {
-                m_DisplayBlank = value;
+                if (m_Option == OPTIONTYPE.NOTAPPLICABLE)
+                {
+                    m_DisplayBlank = value;
+                }
             }
         }
 
