@@ -116,7 +116,7 @@ namespace RENBEMEX.OMS.DataTypes
             if ((obj == null) || !(obj is OMSAssetName))
                 throw new InvalidCastException("object is not a OMSAssetName.");
 
-            return m_sAssetName.CompareTo(((OMSAssetName)obj).m_sAssetName);
+            return String.Compare(m_sAssetName, ((OMSAssetName)obj).m_sAssetName);
         }
 
         #endregion

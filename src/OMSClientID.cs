@@ -136,7 +136,7 @@ namespace RENBEMEX.OMS.DataTypes
             if ((obj == null) || !(obj is OMSClientID))
                 throw new InvalidCastException("object is not a OMSClientID.");
 
-            return m_sClientId.CompareTo(((OMSClientID)obj).m_sClientId);
+            return String.Compare(m_sClientId, ((OMSClientID)obj).m_sClientId);
         }
 
         #endregion
@@ -205,7 +205,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToString(IFormatProvider provider)
         {
-            return m_sClientId.ToString(provider);
+            return ToString();
         }
 
         public object ToType(Type conversionType, IFormatProvider provider)

@@ -112,7 +112,7 @@ namespace RENBEMEX.OMS.DataTypes
         public int CompareTo(object o)
         {
             OMSCountryDetails other = (OMSCountryDetails)o;
-            return this.m_sCountryDetails.CompareTo(other.m_sCountryDetails);
+            return String.Compare(this.m_sCountryDetails, other.m_sCountryDetails);
         }
 
         #endregion
@@ -181,7 +181,7 @@ namespace RENBEMEX.OMS.DataTypes
 
         public string ToString(IFormatProvider provider)
         {
-            return string.Format(provider, m_sCountryDetails);
+            return ToString();
         }
 
         public object ToType(Type conversionType, IFormatProvider provider)

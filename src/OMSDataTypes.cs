@@ -113,8 +113,8 @@ namespace RENBEMEX.OMS.DataTypes
 
             try
             {
-                if (entityCode2.m_sEntityCode == "")
-                    return (this.m_sEntityCode).CompareTo(entityCode2.m_sEntityCode);
+                if (String.IsNullOrEmpty(this.m_sEntityCode) || String.IsNullOrEmpty(entityCode2.m_sEntityCode))
+                    return String.Compare(this.m_sEntityCode, entityCode2.m_sEntityCode);
                 long lOne = long.Parse(this.m_sEntityCode);
                 long lTwo = long.Parse(entityCode2.m_sEntityCode);
                 if (lOne > lTwo)
@@ -126,7 +126,7 @@ namespace RENBEMEX.OMS.DataTypes
             }
             catch (FormatException)
             {
-                return (this.m_sEntityCode).CompareTo(entityCode2.m_sEntityCode);
+                return OMSEntityID.CompareOMSID(this.m_sEntityCode, entityCode2.m_sEntityCode);
             }
             
         }
@@ -722,7 +722,7 @@ namespace RENBEMEX.OMS.DataTypes
         {
             OMSStateDetails sStateDetails2 = (OMSStateDetails)o;
 
-            return m_sStateDetails.CompareTo(sStateDetails2.m_sStateDetails);
+            return String.Compare(m_sStateDetails, sStateDetails2.m_sStateDetails);
         }
 
         #endregion
@@ -832,7 +832,7 @@ namespace RENBEMEX.OMS.DataTypes
         {
             OMSSigantureName sFormatName2 = (OMSSigantureName)o;
 
-            return m_sFormatName.CompareTo(sFormatName2.m_sFormatName);
+            return String.Compare(m_sFormatName, sFormatName2.m_sFormatName);
         }
 
         #endregion

@@ -805,7 +805,7 @@ namespace RENBEMEX.OMS.DataTypes
 			if(o is OMSValue)
 				tmp = (OMSValue)o;
 			else
-				tmp = (OMSValue)(double)((double)o);
+				tmp = (OMSValue)Convert.ToDouble(o);
 			if(this.m_nValue > tmp.m_nValue)
 				return 1;
 			else if(this.m_nValue < tmp.m_nValue)

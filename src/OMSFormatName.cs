@@ -100,7 +100,7 @@ namespace RENBEMEX.OMS.DataTypes
 		public int CompareTo(object o)
 		{
 			OMSFormatName username = (OMSFormatName) o;
-			return m_sFormatName.CompareTo(username.m_sFormatName);
+			return String.Compare(m_sFormatName, username.m_sFormatName);
 		}
 
 		#endregion

@@ -111,7 +111,7 @@ namespace RENBEMEX.OMS.DataTypes
 		public int CompareTo(object obj)
 		{
 			OMSMailClosingLine stOMSUpdateIP = (OMSMailClosingLine)obj;
-			return this.m_sChatMsg.CompareTo(stOMSUpdateIP.m_sChatMsg);
+			return String.Compare(this.m_sChatMsg, stOMSUpdateIP.m_sChatMsg);
 		}
 	}
 }

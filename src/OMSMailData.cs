@@ -111,7 +111,7 @@ namespace RENBEMEX.OMS.DataTypes
         public int CompareTo(object obj)
         {
             OMSMailData other = (OMSMailData)obj;
-            return this.m_sChatMsg.CompareTo(other.m_sChatMsg);
+            return String.Compare(this.m_sChatMsg, other.m_sChatMsg);
         }
 
         #endregion

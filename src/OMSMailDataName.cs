@@ -101,7 +101,7 @@ namespace RENBEMEX.OMS.DataTypes
 		public int CompareTo(object o)
 		{
 			OMSMailDataName f = (OMSMailDataName)o;
-			return this.m_sFormatName.CompareTo(f.m_sFormatName);
+			return String.Compare(this.m_sFormatName, f.m_sFormatName);
 		}
 		#region IConvertible Members
 

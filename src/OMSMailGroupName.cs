@@ -100,7 +100,7 @@ namespace RENBEMEX.OMS.DataTypes
         public int CompareTo(object o)
         {
             OMSMailGroupName other = (OMSMailGroupName)o;
-            return this.m_sFormatName.CompareTo(other.m_sFormatName);
+            return String.Compare(this.m_sFormatName, other.m_sFormatName);
         }
 
         #endregion

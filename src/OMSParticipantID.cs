@@ -222,9 +222,9 @@ namespace RENBEMEX.OMS.DataTypes
 
 			try
 			{
-				if (stParticipantid.m_sEntityId == "")
+				if (String.IsNullOrEmpty(m_sEntityId) || String.IsNullOrEmpty(stParticipantid.m_sEntityId))
 				{
-					return m_sEntityId.CompareTo(stParticipantid.m_sEntityId);
+					return String.Compare(m_sEntityId, stParticipantid.m_sEntityId);
 				}
 
 				long lValue1 = long.Parse(this.m_sEntityId);
@@ -247,7 +247,7 @@ namespace RENBEMEX.OMS.DataTypes
 			}
 			catch (FormatException)
 			{
-				return m_sEntityId.CompareTo(stParticipantid.m_sEntityId);
+				return OMSEntityID.CompareOMSID(m_sEntityId, stParticipantid.m_sEntityId);
 			}
 		}
 

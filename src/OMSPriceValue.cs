@@ -146,7 +146,7 @@ namespace RENBEMEX.OMS
                 if (o is OMSPriceValue)
                     obj = (OMSPriceValue)o;
                 else
-                    obj = (OMSPriceValue)(double)o;
+                    obj = (OMSPriceValue)Convert.ToDouble(o);
 
                 if (m_nValue > obj.m_nValue)
                     return 1;

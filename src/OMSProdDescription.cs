@@ -119,7 +119,7 @@ namespace RENBEMEX.OMS.DataTypes
 		public int CompareTo(object o)
 		{
 			OMSProdDescription stComp = (OMSProdDescription)o;
-			return this.m_sProdDesc.CompareTo(stComp.m_sProdDesc);
+			return String.Compare(this.m_sProdDesc, stComp.m_sProdDesc);
 		}
 
 		#endregion

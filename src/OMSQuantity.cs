@@ -144,7 +144,7 @@ namespace RENBEMEX.OMS.DataTypes
 			}
 			else
 			{
-				stQty = (OMSQuantity) (long)o;
+				stQty = (OMSQuantity) Convert.ToInt64(o);
 			}
 
 			if (m_nQty > stQty.m_nQty)

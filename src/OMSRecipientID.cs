@@ -120,8 +120,8 @@ namespace RENBEMEX.OMS
                 OMSRecipientID stOMSRecipientID = (OMSRecipientID)o;
                 try
                 {
-                    if (m_sEntityId == "" || stOMSRecipientID.m_sEntityId == "")
-                        return m_sEntityId.CompareTo(stOMSRecipientID.m_sEntityId);
+                    if (String.IsNullOrEmpty(m_sEntityId) || String.IsNullOrEmpty(stOMSRecipientID.m_sEntityId))
+                        return String.Compare(m_sEntityId, stOMSRecipientID.m_sEntityId);
 
                     long x1 = -2;
                     long x2 = -2;

@@ -49,7 +49,7 @@ namespace RENBEMEX.OMS.DataTypes
             {
                 byteArray = new byte[capacity];
             }
-            if (str.Length > 0)
+            if (!String.IsNullOrEmpty(str))
             {
                 byte[] tempByteArray = Encoding.ASCII.GetBytes(str);
                 int len = Math.Min(tempByteArray.Length, capacity);

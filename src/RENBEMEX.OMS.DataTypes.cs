@@ -986,7 +986,7 @@ namespace RENBEMEX.OMS.DataTypes
         public int CompareTo(Object o)
         {
             OMSPrivilegeName stOMSPrivilegeName = (OMSPrivilegeName)o;
-            return this.m_sPrivilegeName.CompareTo(stOMSPrivilegeName.m_sPrivilegeName);
+            return String.Compare(this.m_sPrivilegeName, stOMSPrivilegeName.m_sPrivilegeName);
         }
 
         #endregion
